@@ -1,0 +1,51 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using System.Security.Policy;
+
+
+    public class Default2 : System.Web.UI.Page
+    {
+        protected Label Label3;
+        protected Label Label1;
+        protected TextBox studid;
+        protected Label Label2;
+        protected TextBox subjects;
+        protected Button delete;
+        protected HtmlForm waitlist;
+       
+        protected void Page_Load(object sender, EventArgs e)
+        {
+           
+        }
+
+
+        public void delete_Click(object sender, EventArgs e)
+        {
+           
+            
+            //for removing record of person from waitlist
+            SqlConnection myConnection1 = new SqlConnection();
+            myConnection1.ConnectionString = "Data Source=db.example\\WAITLIST;Initial Catalog=new_waitlist;User Id=sa;Password=<password>";
+
+            
+
+            SqlCommand myCommand3 = new SqlCommand("DELETE FROM waitlist WHERE studid = @studid AND subjects = @subjects", myConnection1);
+
+            myCommand3.Parameters.AddWithValue("@studid", studid.Text);
+            myCommand3.Parameters.AddWithValue("@subjects", subjects.Text);
+            myConnection1.Open();
+            myCommand3.ExecuteNonQuery();
+            myConnection1.Close();
+            Response.Redirect("http://labs.example/waitlistd.html");
+
+        }
+
+
+
+    }
