@@ -1,0 +1,1 @@
+CREATE TABLE waitlist (studid varchar(20), subjects varchar(50));
