@@ -31,7 +31,7 @@ using System.Security.Policy;
             
             //for removing record of person from waitlist
             SqlConnection myConnection1 = new SqlConnection();
-            myConnection1.ConnectionString = "Data Source=db.example\\WAITLIST;Initial Catalog=new_waitlist;User Id=sa;Password=<password>";
+            myConnection1.ConnectionString = Environment.GetEnvironmentVariable("WAITLIST_DB");
 
             
 
@@ -40,8 +40,14 @@ using System.Security.Policy;
             myCommand3.Parameters.AddWithValue("@studid", studid.Text);
             myCommand3.Parameters.AddWithValue("@subjects", subjects.Text);
             myConnection1.Open();
-            myCommand3.ExecuteNonQuery();
-            myConnection1.Close();
+            try
+            {
+                myCommand3.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection1.Close();
+            }
             Response.Redirect("http://labs.example/waitlistd.html");
 
         }

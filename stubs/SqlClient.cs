@@ -9,7 +9,7 @@ namespace System.Data.SqlClient
 
         public string ConnectionString
         {
-            set { Connection = new SqliteConnection("Data Source=" + new SqlConnectionStringBuilder(value).InitialCatalog + ".db"); }
+            set { Connection = new SqliteConnection(value); }
         }
 
         public void Open()
