@@ -30,23 +30,23 @@ using System.Security.Policy;
            
             
             //for removing record of person from waitlist
-            SqlConnection myConnection1 = new SqlConnection();
-            myConnection1.ConnectionString = Environment.GetEnvironmentVariable("WAITLIST_DB");
+            SqlConnection myConnection = new SqlConnection();
+            myConnection.ConnectionString = Environment.GetEnvironmentVariable("WAITLIST_DB");
 
             
 
-            SqlCommand myCommand3 = new SqlCommand("DELETE FROM waitlist WHERE studid = @studid AND subjects = @subjects", myConnection1);
+            SqlCommand myCommand = new SqlCommand("DELETE FROM waitlist WHERE studid = @studid AND subjects = @subjects", myConnection);
 
-            myCommand3.Parameters.AddWithValue("@studid", studid.Text);
-            myCommand3.Parameters.AddWithValue("@subjects", subjects.Text);
-            myConnection1.Open();
+            myCommand.Parameters.AddWithValue("@studid", studid.Text);
+            myCommand.Parameters.AddWithValue("@subjects", subjects.Text);
+            myConnection.Open();
             try
             {
-                myCommand3.ExecuteNonQuery();
+                myCommand.ExecuteNonQuery();
             }
             finally
             {
-                myConnection1.Close();
+                myConnection.Close();
             }
             Response.Redirect("http://labs.example/waitlistd.html");
 
